@@ -30,6 +30,9 @@ namespace SmartSFV
         public FormMain()
         {
             InitializeComponent();
+            // Mono sizes an auto-sized top panel to one row of strips, so the list would cover the
+            // menu; the panel keeps the height of its rows instead.
+            toolStripContainer.TopToolStripPanel.AutoSize = false;
             Helper.UseSystemFonts(this);
             WindowSettings.Restore(Settings.Default.WindowSettings, this);
             // The list layout is stored as Base64 text and read back from what FormClosing saves.
@@ -76,6 +79,8 @@ namespace SmartSFV
             // after that so its items keep the language names as text.
             Translator.Translation.CurrentLanguage = Settings.Default.Language;
             Application.CurrentCulture = Helper.GetCultureInfo(Settings.Default.Language);
+            // Mono's Application.CurrentCulture keeps the culture without giving it to the thread.
+            Thread.CurrentThread.CurrentCulture = Application.CurrentCulture;
             Translator.Translate(this);
             FillLanguagesMenu();
         }
@@ -813,6 +818,7 @@ namespace SmartSFV
                     Translator.Translation.CurrentLanguage = e.ClickedItem.Text;
                     Settings.Default.Language = Translator.Translation.CurrentLanguage;
                     Application.CurrentCulture = Helper.GetCultureInfo(Settings.Default.Language);
+                    Thread.CurrentThread.CurrentCulture = Application.CurrentCulture;
                     Settings.Default.Save();
                     Translator.Translate(this);
                     // Only the clicked language is left ticked.
