@@ -25,7 +25,7 @@ namespace HelperFunctions
         {
             var culture = CultureInfo.GetCultures(CultureTypes.NeutralCultures)
                 .FirstOrDefault(c => c.NativeName == language || c.EnglishName == language);
-            return culture != null && !string.IsNullOrEmpty(language) ? CultureInfo.CreateSpecificCulture(culture.Name) : CultureInfo.CurrentCulture;
+            return culture != null ? CultureInfo.CreateSpecificCulture(culture.Name) : CultureInfo.CurrentCulture;
         }
     }
 }

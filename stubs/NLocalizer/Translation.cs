@@ -27,7 +27,7 @@ namespace NLocalizer
                 return;
             foreach (var path in Directory.GetFiles(folder, "*.lng"))
             {
-                this[Path.GetFileNameWithoutExtension(path)] = System.IO.File.ReadAllLines(path)
+                this[Path.GetFileNameWithoutExtension(path)] = File.ReadAllLines(path)
                     .Where(line => line.Contains("=") && !line.StartsWith(";"))
                     .Select(line => line.Split(new[] { '=' }, 2))
                     .ToDictionary(pair => pair[0].Trim(), pair => pair[1].Trim());
