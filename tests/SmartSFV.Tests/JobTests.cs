@@ -262,6 +262,7 @@ namespace SmartSFV.Tests
 
                 var second = Ui.Open();
                 Assert.Equal("Sprache", second.languageToolStripMenuItem.Text);
+                Assert.Equal("Fehlerhaft: 0", second.toolStripStatusLabelBad.Text);
                 Assert.Equal("1,5 KB", FormMain.GetSize(1536L));
                 Ui.Choose(second, "English");
                 Assert.Equal("Size", second.olvColumnSize.Text);
