@@ -419,20 +419,21 @@ namespace SmartSFV
                         if (currentFile.Comment.Equals(Messages.VerifyingFileComment) || currentFile.Comment.Equals(Messages.GeneratingChecksumComment))
                         {
                             currentFile.Comment = "";
-                            Invoke(new MethodInvoker(() =>
+                            BeginInvoke(new MethodInvoker(() =>
                             {
                                 objectListViewFiles.RefreshObject(currentFile);
                                 objectListViewFiles.EnsureModelVisible(currentFile);
                             }));
                         }
                     // A stopped run leaves no partial totals on the status bar.
-                    Invoke(new MethodInvoker(ResetCounts));
+                    BeginInvoke(new MethodInvoker(ResetCounts));
                 }
                 finally
                 {
                     // Undoes the toolbar lock set when the run starts, whether the run ended
-                    // normally or was stopped.
-                    Invoke(new MethodInvoker(() =>
+                    // normally or was stopped. Posted without waiting, because a closing window
+                    // waits for this thread to end.
+                    BeginInvoke(new MethodInvoker(() =>
                     {
                         toolStripButtonVerifyFiles.Checked = false;
                         toolStripButtonVerifyFiles.Image = Resources.play;
@@ -460,10 +461,13 @@ namespace SmartSFV
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // The thread is stopped before the list state and window settings are saved.
-            if (_thread != null)
+            // The thread is stopped, and has ended, before the list state and window settings are
+            // saved and the window goes.
+            var thread = _thread;
+            if (thread != null)
             {
-                _thread.Abort();
+                thread.Abort();
+                thread.Join();
             }
             var state = objectListViewFiles.SaveState();
             Settings.Default.FilesListState = Convert.ToBase64String(state);
@@ -492,6 +496,7 @@ namespace SmartSFV
                 // The list is cleared only after the dialog is confirmed, so cancelling keeps the
                 // current entries.
                 objectListViewFiles.ClearObjects();
+                ResetCounts();
                 GetFiles(folderBrowserDialog.SelectedPath);
             }
             catch (ArgumentException ex)
@@ -516,6 +521,7 @@ namespace SmartSFV
                 return;
             }
             objectListViewFiles.ClearObjects();
+            ResetCounts();
             AddFilesSFV(openFileDialog.FileName);
         }
 
@@ -526,7 +532,8 @@ namespace SmartSFV
         /// <param name="e">The <see cref="System.EventArgs"/> instance containing the event data.</param>
         private void toolStripButtonVerifyFiles_Click(object sender, EventArgs e)
         {
-            if (objectListViewFiles.Objects != null && objectListViewFiles.CheckedObjects.Count > 0)
+            // A running run is stopped even when its rows have been unchecked since it started.
+            if (!toolStripButtonVerifyFiles.Checked || (objectListViewFiles.Objects != null && objectListViewFiles.CheckedObjects.Count > 0))
             {
                 // CheckOnClick flips Checked before Click fires, so true here means start and
                 // false means stop.
@@ -548,7 +555,7 @@ namespace SmartSFV
                 }
                 else
                 {
-                    _thread.Abort();
+                    _thread?.Abort();
                 }
             }
             else
@@ -578,9 +585,9 @@ namespace SmartSFV
         private void objectListViewFiles_KeyDown(object sender, KeyEventArgs e)
         {
             // Escape stops a running run; when no run is active the key does nothing here.
-            if (e.KeyCode.Equals(Keys.Escape) && _thread != null)
+            if (e.KeyCode.Equals(Keys.Escape))
             {
-                _thread.Abort();
+                _thread?.Abort();
             }
         }
 
@@ -760,7 +767,7 @@ namespace SmartSFV
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, e.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, ex.GetType().ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -777,7 +784,7 @@ namespace SmartSFV
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, e.ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, ex.GetType().ToString(), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -128,7 +128,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J06_StoppingARunWithTheButtonOrEscapeResetsTheCounts()
+        public void J06_StoppingARunWithTheButtonOrEscapeResetsTheCountsAndClosingEndsIt()
         {
             Ui.Write(_folder, "a.txt", "hello");
             using (var big = System.IO.File.Create(Path.Combine(_folder, "big.bin")))
@@ -155,7 +155,12 @@ namespace SmartSFV.Tests
                 Assert.Equal("Ready!", form.toolStripStatusLabelInfo.Text);
                 Assert.False(form.toolStripButtonVerifyFiles.Checked);
             }
+
+            form.toolStripButtonVerifyFiles.PerformClick();
+            Ui.PumpUntil(() => Ui.Files(form)[1].Comment == Messages.VerifyingFileComment);
+            var run = (System.Threading.Thread)form.GetType().GetField("_thread", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
             form.Close();
+            Assert.False(run.IsAlive);
         }
 
         [Fact]
