@@ -20,7 +20,7 @@ namespace SmartSFV
 
         private int _badCount;
         private int _goodCount;
-        private int _misssingCount;
+        private int _missingCount;
         private Thread _thread;
 
         #endregion Attributes
@@ -212,9 +212,9 @@ namespace SmartSFV
                                 // Missing files are counted while parsing so the status bar shows
                                 // them before any run. VerifyFiles resets the count and counts
                                 // again.
-                                _misssingCount++;
+                                _missingCount++;
                                 file.Comment = Messages.FileMissingComment;
-                                toolStripStatusLabelMissing.Text = string.Format(Messages.MissingCountText, _misssingCount);
+                                toolStripStatusLabelMissing.Text = string.Format(Messages.MissingCountText, _missingCount);
                             }
                             files.Add(file);
                         }
@@ -310,13 +310,13 @@ namespace SmartSFV
         {
             _goodCount = 0;
             _badCount = 0;
-            _misssingCount = 0;
+            _missingCount = 0;
             progressBar.Value = 0;
             // Objects can be null before anything has been added, so the total falls back to 0.
             toolStripStatusLabelFiles.Text = string.Format(Messages.TotalCountText, 0, objectListViewFiles.Objects != null ? ((IList)objectListViewFiles.Objects).Count : 0);
             toolStripStatusLabelOK.Text = string.Format(Messages.PresentCountText, _goodCount);
             toolStripStatusLabelBad.Text = string.Format(Messages.BadCountText, _badCount);
-            toolStripStatusLabelMissing.Text = string.Format(Messages.MissingCountText, _misssingCount);
+            toolStripStatusLabelMissing.Text = string.Format(Messages.MissingCountText, _missingCount);
             toolStripStatusLabelInfo.Text = Messages.ReadyText;
             toolStripStatusLabelStatus.Text = "";
         }
@@ -349,9 +349,9 @@ namespace SmartSFV
                         {
                             if (!file.FileInfo.Exists)
                             {
-                                _misssingCount++;
+                                _missingCount++;
                                 file.Comment = Messages.FileMissingComment;
-                                toolStripStatusLabelMissing.Text = string.Format(Messages.MissingCountText, _misssingCount);
+                                toolStripStatusLabelMissing.Text = string.Format(Messages.MissingCountText, _missingCount);
                             }
                             else if (string.IsNullOrEmpty(file.SavedChecksum))
                             {
