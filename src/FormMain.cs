@@ -92,25 +92,25 @@ namespace SmartSFV
         /// <summary>
         /// Gets the file size.
         /// </summary>
-        /// <param name="x">The file size in bytes.</param>
+        /// <param name="length">The file size in bytes.</param>
         /// <returns>The size of the file in the appropriate unit.</returns>
-        public static string GetSize(object x)
+        public static string GetSize(object length)
         {
             // Unboxing needs a boxed long; a boxed int here would throw InvalidCastException.
-            long size = (long)x;
+            long size = (long)length;
             // Thresholds are 2^40, 2^30, 2^20 and 2^10, largest first, so the first match gives
             // the largest unit. 1536 gives "1.5 KB" and 1023 gives "1023 bytes".
-            long[] nums = { 1099511627776, 1073741824, 1048576, 1024 };
-            var strs = new[] { "TB", "GB", "MB", "KB" };
+            long[] unitSizes = { 1099511627776, 1073741824, 1048576, 1024 };
+            var unitNames = new[] { "TB", "GB", "MB", "KB" };
 
-            for (int i = 0; i < nums.Length; i++)
+            for (int i = 0; i < unitSizes.Length; i++)
             {
-                if (size >= nums[i])
+                if (size >= unitSizes[i])
                 {
 
                     // The format shows at most two decimals and groups thousands, so 1,610,612,736
                     // bytes gives "1.5 GB".
-                    return string.Format("{0:#,##0.##} " + strs[i], size / (double)nums[i]);
+                    return string.Format("{0:#,##0.##} " + unitNames[i], size / (double)unitSizes[i]);
                 }
             }
             return string.Format("{0} bytes", size);
