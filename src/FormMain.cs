@@ -673,15 +673,15 @@ namespace SmartSFV
                 var sb = new StringBuilder();
                 foreach (var fileObject in checkedObjects)
                 {
-                    var uri1 = new Uri(fileObject.FileInfo.FullName);
+                    var fileUri = new Uri(fileObject.FileInfo.FullName);
                     // The trailing separator makes MakeRelativeUri treat the folder as a
                     // directory. Without it the last folder name would be dropped as if it were a
                     // file name.
-                    var uri2 = new Uri(Path.GetDirectoryName(saveFileDialog.FileName) + Path.DirectorySeparatorChar);
+                    var folderUri = new Uri(Path.GetDirectoryName(saveFileDialog.FileName) + Path.DirectorySeparatorChar);
                     // Uri gives "/" separators and %-escapes, so both are turned back into a plain
                     // relative path. For a list saved as C:\data\list.sfv and a file
                     // C:\data\sub\a.bin the result is "sub\a.bin".
-                    var path = Uri.UnescapeDataString(uri2.MakeRelativeUri(uri1).ToString().Replace('/', Path.DirectorySeparatorChar));
+                    var path = Uri.UnescapeDataString(folderUri.MakeRelativeUri(fileUri).ToString().Replace('/', Path.DirectorySeparatorChar));
                     // This writes "path checksum" lines, the format ParseSFV reads back.
                     sb.AppendLine(path + " " + fileObject.Checksum);
                 }
