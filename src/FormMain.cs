@@ -262,7 +262,7 @@ namespace SmartSFV
         private void AddSFVFiles(IEnumerable<string> files)
         {
             // Only files whose extension is exactly ".sfv" are loaded, each through AddFilesSFV.
-            foreach (var sfvFile in files.Select(file => new FileInfo(file)).Where(fileInfo => fileInfo.Extension.Equals(".sfv")).ToList().Select(fileInfo => fileInfo.FullName).Where(sfvFile => !string.IsNullOrEmpty(sfvFile)))
+            foreach (var sfvFile in files.Select(file => new FileInfo(file)).Where(fileInfo => fileInfo.Extension.Equals(".sfv")).Select(fileInfo => fileInfo.FullName).Where(sfvFile => !string.IsNullOrEmpty(sfvFile)))
             {
                 AddFilesSFV(sfvFile);
             }
@@ -337,9 +337,8 @@ namespace SmartSFV
                     int progressCount = 0;
                     // Runs on a background thread. Every change to controls and counters goes
                     // through Invoke so it happens on the UI thread.
-                    foreach (var fileObject in files.Cast<File>())
+                    foreach (var file in files.Cast<File>())
                     {
-                        var file = fileObject;
                         // FileInfo caches its state; Refresh makes Exists and Length match the
                         // disk at the moment the file is checked.
                         file.FileInfo.Refresh();
