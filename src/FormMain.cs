@@ -314,7 +314,7 @@ namespace SmartSFV
             progressBar.Value = 0;
             // Objects can be null before anything has been added, so the total falls back to 0.
             toolStripStatusLabelFiles.Text = string.Format(Messages.TotalCountText, 0, objectListViewFiles.Objects != null ? ((IList)objectListViewFiles.Objects).Count : 0);
-            toolStripStatusLabelOK.Text = string.Format(Messages.PresentCountText, _goodCount);
+            toolStripStatusLabelOK.Text = string.Format(Messages.GoodCountText, _goodCount);
             toolStripStatusLabelBad.Text = string.Format(Messages.BadCountText, _badCount);
             toolStripStatusLabelMissing.Text = string.Format(Messages.MissingCountText, _missingCount);
             toolStripStatusLabelInfo.Text = Messages.ReadyText;
@@ -396,7 +396,7 @@ namespace SmartSFV
                                 // it.
                                 progressBar.Value = (count * 100 / files.Count);
                                 toolStripStatusLabelFiles.Text = string.Format(Messages.TotalCountText, count, files.Count);
-                                toolStripStatusLabelOK.Text = string.Format(Messages.PresentCountText, _goodCount);
+                                toolStripStatusLabelOK.Text = string.Format(Messages.GoodCountText, _goodCount);
                                 toolStripStatusLabelBad.Text = string.Format(Messages.BadCountText, _badCount);
                                 toolStripStatusLabelStatus.Text = "";
                                 objectListViewFiles.RefreshObject(file);

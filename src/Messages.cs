@@ -8,7 +8,7 @@ namespace SmartSFV
         public static string FileMissingComment = "File missing";
         public static string MissingCountText = "Missing: {0}";
         public static string TotalCountText = "Total: {0}/{1}";
-        public static string PresentCountText = "OK: {0}";
+        public static string GoodCountText = "OK: {0}";
         public static string BadCountText = "Bad: {0}";
         public static string ReadyText = "Ready!";
         public static string WorkingIndicatorText = "Working...";
