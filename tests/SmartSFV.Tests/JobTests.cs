@@ -8,7 +8,7 @@ using Xunit;
 namespace SmartSFV.Tests
 {
     /// <summary>
-    /// One test a job of the program (J1 to J12).
+    /// One test a job of the program.
     /// </summary>
     public class JobTests : System.IDisposable
     {
@@ -30,7 +30,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J01_StartShowsTheWindowAndRestoresWhatTheLastRunSaved()
+        public void StartShowsTheWindowAndRestoresWhatTheLastRunSaved()
         {
             var first = Ui.Open();
             Assert.Equal(new[] { "Action", "Language", "Options", "Help" }, first.MainMenuStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
@@ -49,7 +49,7 @@ namespace SmartSFV.Tests
         [Theory]
         [InlineData("list.sfv")]
         [InlineData("")]
-        public void J02_AnArgumentIsLoadedAsAListOrScannedAsAFolder(string argument)
+        public void AnArgumentIsLoadedAsAListOrScannedAsAFolder(string argument)
         {
             WriteList();
             var start = new ProcessStartInfo("mono", "\"" + Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "SmartSFV.Tests.exe") + "\" \"" + Path.Combine(_folder, argument) + "\"")
@@ -66,7 +66,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J03_LoadingAListShowsItsEntriesAndCountsTheMissingOnes()
+        public void LoadingAListShowsItsEntriesAndCountsTheMissingOnes()
         {
             var form = Ui.Open();
             Ui.Call(form, "AddFilesSFV", WriteList());
@@ -83,7 +83,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J04_ScanningAFolderLoadsItsListsAndThoseOfSubfoldersOnlyWhenThatOptionIsOn()
+        public void ScanningAFolderLoadsItsListsAndThoseOfSubfoldersOnlyWhenThatOptionIsOn()
         {
             Ui.Write(_folder, "a.txt", "hello");
             Ui.Write(_folder, "top.sfv", "a.txt 3610A686\n");
@@ -110,7 +110,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J05_VerifyingMarksEachRowGoodBadOrMissingAndCountsThem()
+        public void VerifyingMarksEachRowGoodBadOrMissingAndCountsThem()
         {
             var form = Ui.Open();
             Ui.Call(form, "AddFilesSFV", WriteList());
@@ -128,7 +128,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J06_StoppingARunWithTheButtonOrEscapeResetsTheCountsAndClosingEndsIt()
+        public void StoppingARunWithTheButtonOrEscapeResetsTheCountsAndClosingEndsIt()
         {
             Ui.Write(_folder, "a.txt", "hello");
             using (var big = System.IO.File.Create(Path.Combine(_folder, "big.bin")))
@@ -164,7 +164,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J07_AddingAFolderListsItsFilesCheckedWithTheirSize()
+        public void AddingAFolderListsItsFilesCheckedWithTheirSize()
         {
             Ui.Write(_folder, "a.txt", "hello");
             Ui.Write(_folder, "sub/c.txt", "x");
@@ -180,7 +180,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J08_SavingWritesRelativePathsAndChecksumsThatLoadBackTheSame()
+        public void SavingWritesRelativePathsAndChecksumsThatLoadBackTheSame()
         {
             var form = Ui.Open();
             Ui.Call(form, "AddFiles", (object)new[] { Ui.Write(_folder, "a.txt", "hello"), Ui.Write(_folder, "sub/c.txt", "x"), Path.Combine(_folder, "gone.txt") });
@@ -203,7 +203,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J09_TheListIsClearedRemovedFromCheckedAndUnchecked()
+        public void TheListIsClearedRemovedFromCheckedAndUnchecked()
         {
             var form = Ui.Open();
             var list = Ui.List(form);
@@ -225,7 +225,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J10_OptionsApplyAtOnceAndAreRestoredAtTheNextStart()
+        public void OptionsApplyAtOnceAndAreRestoredAtTheNextStart()
         {
             var first = Ui.Open();
             Ui.SetOption(first.enableAlternateRowColorsToolStripMenuItem, false);
@@ -251,7 +251,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J11_ChoosingALanguageTranslatesTheWindowAndIsRestoredAtTheNextStart()
+        public void ChoosingALanguageTranslatesTheWindowAndIsRestoredAtTheNextStart()
         {
             var first = Ui.Open();
             var items = first.languageToolStripMenuItem.DropDownItems.Cast<ToolStripMenuItem>();
@@ -284,7 +284,7 @@ namespace SmartSFV.Tests
         }
 
         [Fact]
-        public void J12_HelpLiesBesideTheProgramAboutOpensAndExitCloses()
+        public void HelpLiesBesideTheProgramAboutOpensAndExitCloses()
         {
             Assert.True(System.IO.File.Exists(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Help.chm")));
             var form = Ui.Open();

@@ -22,7 +22,7 @@ namespace SmartSFV.Tests
         private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
         /// <summary>
-        /// Started by the J2 test as its own process: "SmartSFV.Tests.exe argument" opens FormMain
+        /// Started by the argument test as its own process: "SmartSFV.Tests.exe argument" opens FormMain
         /// with that command line and prints the list's total once the window is shown.
         /// </summary>
         [STAThread]
